@@ -97,7 +97,7 @@ public class LevelManager : MonoBehaviour {
     {
         rotatemona = true;
         ExitObject.GetComponent<ExitStopMove>().Plat.SetActive(false);
-        ExitObject.GetComponent<ExitStopMove>().Fal.SetActive(false);
+        ExitObject.GetComponent<ExitStopMove>().Falls.SetActive(false);
         yield return new WaitForSeconds(2.5f);
         WinFin.SetActive(false);
        splash.SetActive(true);
@@ -115,7 +115,7 @@ public class LevelManager : MonoBehaviour {
         level++;
         startLevel(level);
         ExitObject.SetActive(true);
-        ExitObject.GetComponent<ExitStopMove>().sts();
+        ExitObject.GetComponent<ExitStopMove>().FreezeScene();
 
     }
 
@@ -126,7 +126,7 @@ public class LevelManager : MonoBehaviour {
     {
         if (Finishedlvlv)
         {
-            GameObject.Find("GameObject (6)").gameObject.GetComponent<Adsi>().InterSt();
+            GameObject.Find("GameObject (6)").gameObject.GetComponent<AdManager>().InterSt();
             isTransitioning = 1;
             WinFin.SetActive(true);
             Finishedlvlv = false;  
@@ -142,14 +142,14 @@ public class LevelManager : MonoBehaviour {
         isTransitioning = 1;
         StartCoroutine(Fails());
        
-        GameObject.Find("GameObject (6)").gameObject.GetComponent<Adsi>().InterSt();
+        GameObject.Find("GameObject (6)").gameObject.GetComponent<AdManager>().InterSt();
     }
 
     public IEnumerator Fails()
     {
         rotatemona = true;
         ExitObject.GetComponent<ExitStopMove>().Plat.SetActive(false);
-        ExitObject.GetComponent<ExitStopMove>().Fal.SetActive(false);
+        ExitObject.GetComponent<ExitStopMove>().Falls.SetActive(false);
         startbar = false;
         FailFin.SetActive(true);
         yield return new WaitForSeconds(2.5f);
@@ -166,7 +166,7 @@ public class LevelManager : MonoBehaviour {
        
         startLevel(level);
         ExitObject.SetActive(true);
-        ExitObject.GetComponent<ExitStopMove>().sts();
+        ExitObject.GetComponent<ExitStopMove>().FreezeScene();
     }
 
     /// <summary>
@@ -175,7 +175,7 @@ public class LevelManager : MonoBehaviour {
     /// </summary>
     public void startLevel(int level)
     {
-        GameObject.Find("GameObject (6)").gameObject.GetComponent<Adsi>().InterReq();
+        GameObject.Find("GameObject (6)").gameObject.GetComponent<AdManager>().InterReq();
         isTransitioning = 0;
         cylsLeft = 0;
         cylsPerLevel = 0;
