@@ -465,7 +465,7 @@ public class ControllerAnimation : MonoBehaviour
         {
 
 
-            if (Main.level == 1 || Main.level == 2 || Main.level == 3 || Main.level == 4)
+            if (Main.level == 1 || Main.level == 2 || Main.level == 3)
             {
                 // The ease stops only when fieldOfView equals the target exactly. Every target
                 // here is a multiple of 0.25, and 0.25 is exact in binary floating point, so a

@@ -34,7 +34,7 @@ kils=15;
 		  public void startlvl(){
 		  
 		
-		rand=  Mathf.RoundToInt(UnityEngine.Random.Range(1, LevelManager.colors));
+		rand=  Mathf.RoundToInt(UnityEngine.Random.Range(1, LevelManager.colors+1));
 			GameObject.Find("Sphere").gameObject.GetComponent<CheckColorSphere>().Colo = rand;
 				GameObject.Find("Sphere").gameObject.GetComponent<CheckColorSphere>().Colo = rand;
 				GameObject.Find("Sphere").gameObject.GetComponent<Animator>().SetTrigger("Start");
