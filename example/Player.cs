@@ -184,7 +184,7 @@ public class Player
         return (ring, (((int)Math.Round(angle / 30)) % 12 + 12) % 12);
     }
 
-    static GameObject Cylinder(int ring, int slot)
+    public static GameObject Cylinder(int ring, int slot)
     {
         return Cylinders().FirstOrDefault(c => c.GetComponent<CylinderBlock>().destroyed == 0 && Place(c) == (ring, slot));
     }
