@@ -59,7 +59,7 @@ public class TowerTests
         Player p = Started();
         int colour = Play.Colour;
         Play.Tap(p, Play.Slot(t => t != colour));
-        GameObject ball = Assert.Single(Engine.sceneObjects.Where(go => go.name == "ball(Clone)"));
+        GameObject ball = Assert.Single(Engine.sceneObjects, go => go.name == "ball(Clone)");
         Assert.Equal(colour, ball.GetComponent<moveTo>().type);
         Assert.Equal(LevelManager.generateColor(colour), ball.GetComponent<MeshRenderer>().material.color);
         Assert.Equal("11", Play.Instant.Kill.text);
@@ -112,8 +112,10 @@ public class TowerTests
         p.Wait(1);
         Assert.True(Play.Named("FailFin").activeSelf);
         Assert.Equal(1, Play.Field<InterstitialAd>(ads, "interstitial").shown);
+        for (int i = 0; i < 600 && !Play.Named("Exit").activeSelf; i++) p.Frame();
+        p.Wait(0.5f);
+        Assert.False(Play.Named("FailFin").activeSelf);
         Play.WaitStarted(p);
-        p.Wait(4);
         Assert.Equal(0, LevelManager.level);
         Assert.Equal("12", Play.Instant.Kill.text);
         Assert.Equal(36, LevelManager.cylsLeft);
