@@ -163,7 +163,6 @@ namespace UnityEngine
             }
         }
 
-        public int childCount { get { return children.Count; } }
         public Transform GetChild(int index) { return children[index]; }
         public Vector3 forward { get { return rotation * new Vector3(0, 0, 1); } }
         public Vector3 up { get { return rotation * new Vector3(0, 1, 0); } }
