@@ -205,6 +205,10 @@ public class Player
         s.AppendLine("label: " + cam.GetComponent<ControllerAnimation>().Levels.text);
         s.AppendLine("camera field of view: " + cam.GetComponent<Camera>().fieldOfView);
         s.AppendLine("prompt: " + prompt.text + (prompt.enabled ? " (shown)" : " (hidden)"));
+        GameObject panel = cam.GetComponent<Polici>().One;
+        bool yes = Engine.sceneObjects.First(go => go.name == "YesPre").GetComponent<Text>().enabled;
+        s.AppendLine("consent panel: " + (!panel.activeInHierarchy ? "hidden" : "shown, personalised ads " + (yes ? "yes" : "no")));
+        s.AppendLine("no-ads button: " + Shown("NoAds"));
         if (Main.level >= levels.array2D.GetLength(0)) return;
         for (int k = 0; k < levels.array2D.GetLength(1); k++)
         {
@@ -224,12 +228,18 @@ public class Player
             + "  colour: " + Engine.sceneObjects.First(go => go.name == "Sphere").GetComponent<CheckColorSphere>().Colo);
         s.AppendLine("cylinders: " + LevelManager.cylsLeft + " of " + LevelManager.cylsPerLevel
             + "  progress: " + GameObject.Find("HelthBar").GetComponent<Scrollbar>().size.ToString("0.00"));
+        Transform stage = GameObject.Find("GameObject (6)").transform;
+        s.AppendLine("stage: height " + stage.position.y.ToString("0.00") + " turned " + (int)Math.Round(stage.rotation.eulerAngles.y) % 360 + "°");
         s.AppendLine("win panel: " + Shown("WinFin") + "  fail panel: " + Shown("FailFin"));
         var rings = Cylinders().Where(c => c.GetComponent<CylinderBlock>().destroyed == 0).GroupBy(c => Place(c).ring).OrderByDescending(g => g.Key);
         foreach (var ring in rings)
         {
             char[] row = "............".ToCharArray();
-            foreach (GameObject c in ring) row[Place(c).slot] = (char)('0' + c.GetComponent<CylinderBlock>().type);
+            foreach (GameObject c in ring)
+            {
+                int type = c.GetComponent<CylinderBlock>().type;
+                row[Place(c).slot] = c.GetComponent<Renderer>().material.color.Equals(LevelManager.generateColor(type)) ? (char)('0' + type) : 'g';
+            }
             s.AppendLine("ring " + ring.Key + ": " + string.Join(" ", row));
         }
     }

@@ -46,6 +46,7 @@ public static class Scenes
         Make("Upp").With<Animator>();
         for (int i = 1; i <= 5; i++) Make("Lvl" + i).With<SpriteRenderer>().GetComponent<SpriteRenderer>().enabled = i == 1;
         Make("NoAds").With<Image>();
+        Make("Back").With<Perehod>();
 
         ControllerAnimation anim = cam.GetComponent<ControllerAnimation>();
         anim.Levels = Make("LevelText").With<Text>().GetComponent<Text>();
@@ -108,6 +109,7 @@ public static class Scenes
     static void GameScense()
     {
         GameObject stage = Make("GameObject (6)").With<Instant>().With<AdManager>();
+        Make("Back").With<Perehod>();
         GameObject kim = Make("Kim");
         GameObject shooter = Make("Kim (1)");
         shooter.transform.position = new Vector3(0, 12, -8);

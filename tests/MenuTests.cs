@@ -12,20 +12,19 @@ public class MenuTests
         p.Run("click rollir Menu");
         Assert.Equal("SampleScene", Engine.sceneName);
         Assert.NotNull(Play.Camera.GetComponent<Main>());
-        p.Load("Star");
+        p.Run("click Nazad Back");
+        Assert.Equal("Star", Engine.sceneName);
         p.Run("click Tower Menu");
         Assert.Equal("GameScense", Engine.sceneName);
         Assert.NotNull(GameObject.Find("Directional Light").GetComponent<LevelManager>());
-        p.Load("Star");
+        GameObject back = GameObject.Find("Back");
+        p.Run("click Nazad Back");
+        Assert.Equal("Star", Engine.sceneName);
+        Assert.False(back);
+        Assert.NotNull(GameObject.Find("Menu").GetComponent<Perehod>());
         p.Run("click Sticki Menu");
         Assert.Equal("StackScense", Engine.sceneName);
         Assert.Empty(Engine.sceneObjects);
-        p.Load("Star");
-        GameObject menu = GameObject.Find("Menu");
-        p.Run("click Nazad Menu");
-        Assert.Equal("Star", Engine.sceneName);
-        Assert.False(menu);
-        Assert.NotNull(GameObject.Find("Menu").GetComponent<Perehod>());
     }
 
     [Fact]
