@@ -210,11 +210,12 @@ public class Player
         s.AppendLine("consent panel: " + (!panel.activeInHierarchy ? "hidden" : "shown, personalised ads " + (yes ? "yes" : "no")));
         s.AppendLine("no-ads button: " + Shown("NoAds"));
         if (Main.level >= levels.array2D.GetLength(0)) return;
+        int[,,] cells = (int[,,])typeof(Main).GetField("levelsClone", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cam.GetComponent<Main>());
         for (int k = 0; k < levels.array2D.GetLength(1); k++)
         {
             for (int p = 0; p < levels.array2D.GetLength(2); p++)
             {
-                int cell = levels.array2D[Main.level, k, p];
+                int cell = cells[Main.level, k, p];
                 s.Append(k == Main.ballY && p == Main.ballX ? '@' : cell == 1 ? '#' : cell == 2 ? 'o' : cell == 10 || cell == 9 ? '*' : cell == 11 ? '=' : ' ');
             }
             s.AppendLine();

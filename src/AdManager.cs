@@ -74,6 +74,10 @@ public class AdManager : MonoBehaviour
 #else
         string adUnitId = "unexpected_platform";
 #endif
+        if (interstitial != null)
+        {
+            interstitial.Destroy();
+        }
         interstitial = new InterstitialAd(adUnitId);
 
 
@@ -118,7 +122,7 @@ public class AdManager : MonoBehaviour
     }
     public void InterSt()
     {
-        if (PlayerPrefs.GetInt("NoAds") == 0 && interstitial.IsLoaded())
+        if (PlayerPrefs.GetInt("NoAds") == 0 && interstitial != null && interstitial.IsLoaded())
         {
             interstitial.Show();
             Interic = 0;
@@ -129,16 +133,17 @@ public class AdManager : MonoBehaviour
 
     public void GameOv()
     {
-        if (interstitial.IsLoaded())
+        if (interstitial != null && interstitial.IsLoaded())
         {
             interstitial.Show();
+            Interic = 0;
         }
     }
 
     public IEnumerator StrRi()
     {
         yield return new WaitForSeconds(0.3f);
-        if (interstitial.IsLoaded())
+        if (interstitial != null && interstitial.IsLoaded())
         {
             GameOv();
         }
@@ -146,21 +151,29 @@ public class AdManager : MonoBehaviour
         {
 
             nis = StartCoroutine(Strwic());
+            StartCoroutine(StopStrwic());
         }
     }
     public IEnumerator Strwic()
     {
         yield return new WaitForSeconds(0.3f);
-        if (interstitial.IsLoaded())
+        if (interstitial != null && interstitial.IsLoaded())
         {
             StopCoroutine(nis);
             interstitial.Show();
+            Interic = 0;
             StopCoroutine(nis);
         }
         else
         {
-            StartCoroutine(Strwic());
+            nis = StartCoroutine(Strwic());
         }
+    }
+    // Like Secondlala for the video: polling for an interstitial ends after 15 s.
+    public IEnumerator StopStrwic()
+    {
+        yield return new WaitForSeconds(15f);
+        StopCoroutine(nis);
     }
 
 
@@ -171,6 +184,7 @@ public class AdManager : MonoBehaviour
         if (interstitial.IsLoaded())
         {
             interstitial.Show();
+            Interic = 0;
         }
     }
 

@@ -1587,8 +1587,9 @@ public class ControllerAnimation : MonoBehaviour
         Reklamka();
         PlayerPrefs.GetInt("NoAds");
         // The level is incremented before startLevel and before the bucket tests below. Everything
-        // after this line sees the next level, not the one just finished.
-        Main.level++;
+        // after this line sees the next level, not the one just finished. The last level is
+        // played again.
+        if (Main.level + 1 < levels.array2D.GetLength(0)) Main.level++;
         print(Main.level);
         GameObject.Find("Main Camera").gameObject.GetComponent<Main>().startLevel();
         Level.GetComponent<Animator>().SetTrigger("Nazad");

@@ -111,8 +111,8 @@ public class LevelManager : MonoBehaviour {
         
         kilk.SetActive(false);
         yield return new WaitForSeconds(0.1f);
-        // Only a win advances the level; Fails rebuilds the same one.
-        level++;
+        // Only a win advances the level; Fails rebuilds the same one, as does a win of the last.
+        if (level + 1 < leveled.array2D.GetLength(0)) level++;
         startLevel(level);
         ExitObject.SetActive(true);
         ExitObject.GetComponent<ExitStopMove>().FreezeScene();

@@ -28,7 +28,6 @@ public class Main : MonoBehaviour {
 	void Start () {
 		// Progress is stored under the "InstaChik" key. A missing key reads as 0, so the first
 		// launch stores and starts level 1.
-		levelsClone = levels.array2D;	
 		if (PlayerPrefs.GetInt ("InstaChik") == 0) {
 			print ("1111111");
 			PlayerPrefs.SetInt ("InstaChik", 1);
@@ -55,6 +54,8 @@ public class Main : MonoBehaviour {
 	}
 
 	public void startLevel(){
+		// Each start marks a fresh copy, so the shared level data keeps its holes for a replay.
+		levelsClone = (int[,,])levels.array2D.Clone();
 		// Saving on every start makes a relaunch resume at this level.
 		PlayerPrefs.SetInt ("InstaChik", level);
 		print ("qqqqqqqqq");

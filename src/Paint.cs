@@ -17,6 +17,7 @@ public class Paint : MonoBehaviour
     /// </summary>
     private Renderer CylinderBlock;
     public GameObject EffectRoot;
+    private int flashes;
     void Start()
     {
        
@@ -27,19 +28,23 @@ public class Paint : MonoBehaviour
 
     }
     /// <summary>
-    /// Hides the flash two seconds after an entry or exit. Each event starts its own timer, and
-    /// none is ever stopped. With overlapping events the earliest pending timer switches the flash
-    /// off, even if a later event has just switched it on.
+    /// Hides the flash two seconds after an entry or exit. Each event starts its own timer; only
+    /// the timer of the latest event switches the flash off, so a later event's flash shows its
+    /// full two seconds.
     /// </summary>
     IEnumerator Fla()
     {
+        int flash = ++flashes;
         // WaitForSeconds counts scaled time, so with Time.timeScale at 0 the flash stays on until
         // time runs again. At a timeScale of 0.5 it stays on for four real seconds.
         yield return new WaitForSeconds(2);
         // The timer belongs to this MonoBehaviour. If this GameObject is deactivated or destroyed
         // during the wait, the timer ends without running this line, and the flash stays active
         // once the object comes back.
-        gameObject.transform.GetChild(6).gameObject.SetActive(false);
+        if (flash == flashes)
+        {
+            gameObject.transform.GetChild(6).gameObject.SetActive(false);
+        }
     }
     /// <summary>
     /// Runs only if Unity reports a trigger contact: one of the two colliders must be a trigger,
@@ -454,8 +459,8 @@ public class Paint : MonoBehaviour
         // the material, and before any entry it shows the material's own colour.
         if (col.gameObject.name == "Sphere(Clone)")
         {
-            // Starts another independent two-second timer. An entry timer that is still pending
-            // can hide this exit flash early.
+            // Starts another two-second timer. An entry timer that is still pending no longer
+            // hides this exit flash.
             StartCoroutine(Fla());
             // Showing child 6 alone is enough here because the material kept its tint from the
             // last entry.

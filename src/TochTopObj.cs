@@ -24,10 +24,10 @@ public class TochTopObj : MonoBehaviour {
     {
         if (collisionInfo.gameObject.name == "Cylinder(Clone)")
         {
-            // Stops the previous poll so only one Str loop runs at a time.
+            // Leaves a running poll alone, so only one Str loop runs at a time and its wait can end.
             if (triggerState == 2)
             {
-                StopCoroutine(Mon);
+                return;
 
             }
             triggerState = 1;
@@ -52,6 +52,10 @@ public class TochTopObj : MonoBehaviour {
             Chek();
             Mon = StartCoroutine(Str());
         }
+        else
+        {
+            triggerState = 1;
+        }
     }
 
 
@@ -72,6 +76,12 @@ public class TochTopObj : MonoBehaviour {
         
         if (collisionInfo.gameObject.name == "Cylinder(Clone)")
         {
+            // A leaving cylinder ends the poll; one still inside starts it again on its next stay.
+            if (triggerState == 2)
+            {
+                StopCoroutine(Mon);
+            }
+            triggerState = 1;
             // After 22 exits Obj is lowered once; Chek resets past to 0 when it moves Obj.
             past += 1;
             if (past >= 22)

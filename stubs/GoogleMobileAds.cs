@@ -61,6 +61,8 @@ namespace GoogleMobileAds.Api
         public InterstitialAd(string adUnitId) { }
         public void LoadAd(AdRequest request) { this.request = request; loaded = true; }
         public bool IsLoaded() { return loaded; }
+        /// <summary>Releases the ad: it is no longer loaded and can't be shown.</summary>
+        public void Destroy() { loaded = false; }
 
         public void Show()
         {

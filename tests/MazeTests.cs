@@ -15,6 +15,8 @@ public class MazeTests
         return n;
     }
 
+    static int[,,] Marks { get { return Play.Field<int[,,]>(Play.Camera.GetComponent<Main>(), "levelsClone"); } }
+
     static Player Continue(Player p)
     {
         p.Run("click TapContinue Main Camera");
@@ -57,13 +59,17 @@ public class MazeTests
         Player p = Continue(Play.Load("SampleScene"));
         Play.Roll(p, "right");
         Assert.Equal((5, 1), (Main.ballX, Main.ballY));
-        Assert.Equal(new[] { 10, 10, 10, 10 }, Enumerable.Range(2, 4).Select(x => levels.array2D[1, 1, x]));
-        Assert.Equal(2, levels.array2D[1, 2, 5]);
+        Assert.Equal(new[] { 10, 10, 10, 10 }, Enumerable.Range(2, 4).Select(x => Marks[1, 1, x]));
+        Assert.Equal(2, Marks[1, 2, 5]);
         GameObject crossed = Engine.sceneObjects.First(go => go.name == "Cube2(Clone)"
             && Mathf.Abs(go.transform.position.x - 3f) < 0.01f && Mathf.Abs(go.transform.position.z - 0.58f) < 0.01f);
         Assert.True(crossed.transform.GetChild(2).GetComponent<MeshRenderer>().enabled);
         Assert.False(crossed.transform.GetChild(0).GetComponent<MeshRenderer>().enabled);
         Assert.Equal(Play.Count("Cube2(Clone)") - 5, Engine.sceneObjects.Count(go => go.name == "Cube2(Clone)" && go.transform.GetChild(0).GetComponent<MeshRenderer>().enabled));
+
+        p.Load("SampleScene");
+        Assert.Equal(Cells(1, 2, 9), Play.Count("Cube2(Clone)"));
+        Assert.Equal(2, Marks[1, 1, 2]);
         Assert.Empty(Engine.errors);
     }
 
@@ -93,6 +99,15 @@ public class MazeTests
         Assert.Equal(1, RewardBasedVideoAd.Instance.shown);
         Assert.Equal(6, Main.level);
         Assert.Equal("TAP TO CONTINUE", Play.Prompt.text);
+
+        Play.Solve(Continue(p), 6);
+        p.Wait(3);
+        Assert.Equal(6, Main.level);
+        Assert.Equal(6, PlayerPrefs.GetInt("InstaChik"));
+        Assert.Equal(Cells(6, 2, 9), Play.Count("Cube2(Clone)"));
+        Play.Roll(Continue(p), "down");
+        p.Wait(3);
+        Assert.Equal(1, Main.MonaDvig);
         Assert.Empty(Engine.errors);
     }
 
@@ -128,17 +143,29 @@ public class MazeTests
     {
         Player p = Play.Load("SampleScene");
         AdManager ads = Play.Camera.GetComponent<AdManager>();
+        p.Run("click InterSt Main Camera");
+        p.Run("click GameOv Main Camera");
         p.Wait(1);
         Assert.Null(Play.Field<BannerView>(ads, "bannerView"));
         p.Wait(1);
         Assert.Empty(Play.Field<BannerView>(ads, "bannerView").request.extras);
         Assert.True(Play.Field<InterstitialAd>(ads, "interstitial").IsLoaded());
 
+        p.Run("click GameOv Main Camera");
+        ads.StartCoroutine(ads.StrRi());
+        p.Wait(16);
+        p.Run("click InterReq Main Camera");
+        p.Wait(1);
+        Assert.True(Play.Field<InterstitialAd>(ads, "interstitial").IsLoaded());
+        Assert.Empty(Engine.errors);
+
         p = Play.Load("SampleScene", ("NoAds", 1));
         ads = Play.Camera.GetComponent<AdManager>();
         p.Wait(3);
+        p.Run("click GameOv Main Camera");
         Assert.Null(Play.Field<BannerView>(ads, "bannerView"));
         Assert.Null(Play.Field<InterstitialAd>(ads, "interstitial"));
+        Assert.Empty(Engine.errors);
     }
 
     [Fact]
@@ -187,7 +214,7 @@ public class MazeTests
         p.Run("key down");
         for (int i = 0; i < 600 && Main.moving; i++) p.Frame();
         Assert.Equal((5, 1), (Main.ballX, Main.ballY));
-        Assert.Equal(2, levels.array2D[1, 2, 5]);
+        Assert.Equal(2, Marks[1, 2, 5]);
         p.Run("drag -100 -100");
         Assert.False(Main.moving);
         p.Run("drag 0 -100");

@@ -17,6 +17,7 @@ static class Play
     {
         "", "right down left down right", "up right down left", "down left up left down right",
         "right down up left down up right left down right", "right left up right down left up",
+        "down left up right down right up left up left down right",
     };
 
     static Dictionary<FieldInfo, object> initial;

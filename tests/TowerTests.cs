@@ -83,10 +83,9 @@ public class TowerTests
         Assert.Equal(1 - 30f / 36, Play.Named("HelthBar").GetComponent<Scrollbar>().size, 4);
     }
 
-    [Fact]
-    public void WinningMovesOnAndFailingRepeatsTheLevelOnce()
+    /// <summary>Shoots level 0's groups until under 25 are left.</summary>
+    static void WinLevelZero(Player p)
     {
-        Player p = Started();
         string[] groups = { "0 7", "0 1", "0 3", "0 5", "0 0", "0 10", "0 8" };
         for (int shot = 0; shot < 12 && LevelManager.cylsLeft >= 25; shot++)
         {
@@ -94,6 +93,13 @@ public class TowerTests
             string slot = groups.FirstOrDefault(g => Player.Cylinder(int.Parse(g.Split(' ')[0]), int.Parse(g.Split(' ')[1]))?.GetComponent<CylinderBlock>().type == colour);
             Play.Tap(p, slot ?? Play.Slot(t => t != colour));
         }
+    }
+
+    [Fact]
+    public void WinningMovesOnAndFailingRepeatsTheLevelOnce()
+    {
+        Player p = Started();
+        WinLevelZero(p);
         AdManager ads = Play.Named("GameObject (6)").GetComponent<AdManager>();
         Assert.Equal(1, Play.Field<InterstitialAd>(ads, "interstitial").shown);
         p.Wait(1);
@@ -121,6 +127,14 @@ public class TowerTests
         Assert.Equal(36, LevelManager.cylsLeft);
         Assert.Equal(36, Play.Cylinders.Length);
         Assert.False(Play.Named("FailFin").activeSelf);
+
+        p = Started();
+        LevelManager.level = leveled.array2D.GetLength(0) - 1;
+        WinLevelZero(p);
+        p.Wait(2);
+        Play.WaitStarted(p);
+        Assert.Equal(2, LevelManager.level);
+        Assert.Equal(48, LevelManager.cylsLeft);
         Assert.Empty(Engine.errors);
     }
 
@@ -140,8 +154,12 @@ public class TowerTests
         GameObject grey = Player.Cylinder(1, 0);
         p.Run("contact stay RING:1:0 / Grey");
         Assert.Equal((Color)new Color32(53, 49, 49, 255), grey.GetComponent<Renderer>().material.color);
+        float top = Stage.position.y;
         p.Run("contact stay TochTop / RING:2:0");
+        p.Run("contact exit TochTop / RING:2:0");
         p.Wait(0.3f);
+        Assert.Equal(top, Stage.position.y);
+        for (int i = 0; i < 18; i++) p.Run("contact stay TochTop / RING:2:0");
         Assert.InRange(Stage.position.y, 10, 11);
         p.Run("contact stay RING:1:0 / Grey");
         Assert.Equal(Color.red, grey.GetComponent<Renderer>().material.color);
