@@ -44,12 +44,12 @@ public class Click : MonoBehaviour
         if (Instant.Stop == 0)
         {
             monacl = true;
-            StartCoroutine(Toіss());
+            StartCoroutine(CloseTapWindow());
         }
 
     }
 
-    public IEnumerator Toіss()
+    public IEnumerator CloseTapWindow()
     {
 
         yield return new WaitForSeconds(0.4f);
@@ -142,7 +142,7 @@ public class Click : MonoBehaviour
 
 
 
-    public IEnumerator Toі()
+    public IEnumerator ReturnToStart()
     {
 
         yield return new WaitForSeconds(0.3f);
@@ -167,7 +167,7 @@ public class Click : MonoBehaviour
 
 
 
-    public IEnumerator Toіlki()
+    public IEnumerator StartFalling()
     {
         // A zero wait still yields, so the physics switch happens after this exit callback rather
         // than inside it.
@@ -181,11 +181,11 @@ public class Click : MonoBehaviour
     {
         if (collisionInfo.gameObject.name == "Grey")
         {
-            StartCoroutine(Toіlki());
+            StartCoroutine(StartFalling());
             if (mina == true)
             {
 
-                StartCoroutine(Toі());
+                StartCoroutine(ReturnToStart());
 
 
             }
