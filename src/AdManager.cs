@@ -13,9 +13,9 @@ public class AdManager : MonoBehaviour
 
     BannerView bannerView;
 
-    Coroutine nis;
-    Coroutine Mon;
-    Coroutine Montic;
+    Coroutine interstitialPoll;
+    Coroutine rewardAdPoll;
+    Coroutine rewardAdPollTimer;
 
 
     public void Start()
@@ -150,30 +150,30 @@ public class AdManager : MonoBehaviour
         else
         {
 
-            nis = StartCoroutine(Strwic());
-            StartCoroutine(StopStrwic());
+            interstitialPoll = StartCoroutine(PollInterstitial());
+            StartCoroutine(StopPollInterstitial());
         }
     }
-    public IEnumerator Strwic()
+    public IEnumerator PollInterstitial()
     {
         yield return new WaitForSeconds(0.3f);
         if (interstitial != null && interstitial.IsLoaded())
         {
-            StopCoroutine(nis);
+            StopCoroutine(interstitialPoll);
             interstitial.Show();
             Interic = 0;
-            StopCoroutine(nis);
+            StopCoroutine(interstitialPoll);
         }
         else
         {
-            nis = StartCoroutine(Strwic());
+            interstitialPoll = StartCoroutine(PollInterstitial());
         }
     }
-    // Like Secondlala for the video: polling for an interstitial ends after 15 s.
-    public IEnumerator StopStrwic()
+    // Like StopPollRewardAd for the video: polling for an interstitial ends after 15 s.
+    public IEnumerator StopPollInterstitial()
     {
         yield return new WaitForSeconds(15f);
-        StopCoroutine(nis);
+        StopCoroutine(interstitialPoll);
     }
 
 
@@ -288,8 +288,8 @@ public class AdManager : MonoBehaviour
         }
         else
         {
-            Mon = StartCoroutine(PollRewardAd());
-            Montic = StartCoroutine(Secondlala());
+            rewardAdPoll = StartCoroutine(PollRewardAd());
+            rewardAdPollTimer = StartCoroutine(StopPollRewardAd());
 
         }
     }
@@ -298,18 +298,18 @@ public class AdManager : MonoBehaviour
         yield return new WaitForSeconds(0.4f);
         if (rewardBasedVideoAd.IsLoaded())
         {
-            StopCoroutine(Montic);
+            StopCoroutine(rewardAdPollTimer);
             ShowRewardBasedAd();
         }
         else
         {
-            Mon = StartCoroutine(PollRewardAd());
+            rewardAdPoll = StartCoroutine(PollRewardAd());
         }
     }
-    public IEnumerator Secondlala()
+    public IEnumerator StopPollRewardAd()
     {
         yield return new WaitForSeconds(15f);
-        StopCoroutine(Mon);
+        StopCoroutine(rewardAdPoll);
     }
 
 
