@@ -15,7 +15,7 @@ public class Paint : MonoBehaviour
     /// Fetched again on every entry rather than once in Start. So after re-parenting or reordering
     /// the flash's children, the next entry picks up whatever now sits at child 6, child 0.
     /// </summary>
-    private Renderer CylinderBlock;
+    private Renderer flashRenderer;
     public GameObject EffectRoot;
     private int flashes;
     void Start()
@@ -32,7 +32,7 @@ public class Paint : MonoBehaviour
     /// the timer of the latest event switches the flash off, so a later event's flash shows its
     /// full two seconds.
     /// </summary>
-    IEnumerator Fla()
+    IEnumerator HideFlash()
     {
         int flash = ++flashes;
         // WaitForSeconds counts scaled time, so with Time.timeScale at 0 the flash stays on until
@@ -62,16 +62,16 @@ public class Paint : MonoBehaviour
         {
             // Starting the timer before the flash is switched on is harmless. The coroutine runs
             // only up to its first yield now, and the SetActive(false) comes two seconds later.
-            StartCoroutine(Fla());
+            StartCoroutine(HideFlash());
             // The tint goes on the first child of child 6. If child 6 has no children, GetChild(0)
             // throws before the flash is shown.
-            CylinderBlock = this.gameObject.transform.GetChild(6).GetChild(0).gameObject.GetComponent<Renderer>();
+            flashRenderer = this.gameObject.transform.GetChild(6).GetChild(0).gameObject.GetComponent<Renderer>();
             // Reading Renderer.material gives this renderer its own material instance on first
             // use. The tint therefore affects only this piece's flash, not other objects that
             // share the original material. The flash's shader must expose a "_Color" property for
             // the tint to show. Color32 takes 0 to 255 per channel, so 200 becomes 200 / 255 ≈
             // 0.78 in the float Color that SetColor receives. Alpha 255 is fully opaque.
-            CylinderBlock.material.SetColor("_Color", new Color32(8, 0, 200, 255));
+            flashRenderer.material.SetColor("_Color", new Color32(8, 0, 200, 255));
             // Showing the flash happens after the tint, so it never appears for a frame in the
             // previous ball's colour.
             gameObject.transform.GetChild(6).gameObject.SetActive(true);
@@ -164,11 +164,11 @@ public class Paint : MonoBehaviour
             {
                 print("finnnnii");
             }
-            StartCoroutine(Fla());
-            CylinderBlock = this.gameObject.transform.GetChild(6).GetChild(0).gameObject.GetComponent<Renderer>();
+            StartCoroutine(HideFlash());
+            flashRenderer = this.gameObject.transform.GetChild(6).GetChild(0).gameObject.GetComponent<Renderer>();
             // Own tint for this ball; the per-renderer material copy is reused, so this overwrites
             // the previous ball's colour.
-            CylinderBlock.material.SetColor("_Color", new Color32(159, 0, 200, 255));
+            flashRenderer.material.SetColor("_Color", new Color32(159, 0, 200, 255));
             gameObject.transform.GetChild(6).gameObject.SetActive(true);
             // Same level-to-look mapping as the first ball: remainders 1, 2, 3, 4 and 0 show
             // children 2, 1, 4, 3 and 5.
@@ -238,10 +238,10 @@ public class Paint : MonoBehaviour
             {
                 print("finnnnii");
             }
-            StartCoroutine(Fla());
-            CylinderBlock = this.gameObject.transform.GetChild(6).GetChild(0).gameObject.GetComponent<Renderer>();
+            StartCoroutine(HideFlash());
+            flashRenderer = this.gameObject.transform.GetChild(6).GetChild(0).gameObject.GetComponent<Renderer>();
             // Own tint for this ball; the flash keeps this colour until another ball enters.
-            CylinderBlock.material.SetColor("_Color", new Color32(81, 226, 255, 255));
+            flashRenderer.material.SetColor("_Color", new Color32(81, 226, 255, 255));
             gameObject.transform.GetChild(6).gameObject.SetActive(true);
             // Same level-to-look mapping; levels outside 1 to 105 leave the look unchanged.
             if (Main.level == 1 || Main.level == 6 || Main.level == 11 || Main.level == 16 || Main.level == 21 || Main.level == 26 || Main.level == 31 || Main.level == 36 || Main.level == 41 || Main.level == 46 || Main.level == 51 || Main.level == 56 || Main.level == 61 || Main.level == 66 || Main.level == 71 || Main.level == 76 || Main.level == 81 || Main.level == 86 || Main.level == 91 || Main.level == 96 || Main.level == 101)
@@ -310,10 +310,10 @@ public class Paint : MonoBehaviour
             {
                 print("finnnnii");
             }
-            StartCoroutine(Fla());
-            CylinderBlock = this.gameObject.transform.GetChild(6).GetChild(0).gameObject.GetComponent<Renderer>();
+            StartCoroutine(HideFlash());
+            flashRenderer = this.gameObject.transform.GetChild(6).GetChild(0).gameObject.GetComponent<Renderer>();
             // Own tint for this ball, written to the same per-renderer material instance.
-            CylinderBlock.material.SetColor("_Color", new Color32(64, 255, 127, 255));
+            flashRenderer.material.SetColor("_Color", new Color32(64, 255, 127, 255));
             gameObject.transform.GetChild(6).gameObject.SetActive(true);
             // Same level-to-look mapping; any change to the cycle has to be made in all ten copies
             // to stay consistent.
@@ -383,11 +383,11 @@ public class Paint : MonoBehaviour
             {
                 print("finnnnii");
             }
-            StartCoroutine(Fla());
-            CylinderBlock = this.gameObject.transform.GetChild(6).GetChild(0).gameObject.GetComponent<Renderer>();
+            StartCoroutine(HideFlash());
+            flashRenderer = this.gameObject.transform.GetChild(6).GetChild(0).gameObject.GetComponent<Renderer>();
             // Own tint for this ball; alpha 255 keeps the flash fully opaque, as for the other
             // four.
-            CylinderBlock.material.SetColor("_Color", new Color32(255, 0, 223, 255));
+            flashRenderer.material.SetColor("_Color", new Color32(255, 0, 223, 255));
             gameObject.transform.GetChild(6).gameObject.SetActive(true);
             // Same level-to-look mapping as the other branches.
             if (Main.level == 1 || Main.level == 6 || Main.level == 11 || Main.level == 16 || Main.level == 21 || Main.level == 26 || Main.level == 31 || Main.level == 36 || Main.level == 41 || Main.level == 46 || Main.level == 51 || Main.level == 56 || Main.level == 61 || Main.level == 66 || Main.level == 71 || Main.level == 76 || Main.level == 81 || Main.level == 86 || Main.level == 91 || Main.level == 96 || Main.level == 101)
@@ -461,7 +461,7 @@ public class Paint : MonoBehaviour
         {
             // Starts another two-second timer. An entry timer that is still pending no longer
             // hides this exit flash.
-            StartCoroutine(Fla());
+            StartCoroutine(HideFlash());
             // Showing child 6 alone is enough here because the material kept its tint from the
             // last entry.
             gameObject.transform.GetChild(6).gameObject.SetActive(true);
@@ -528,7 +528,7 @@ public class Paint : MonoBehaviour
         // Exit for the second ball; identical to the first ball's exit.
         if (col.gameObject.name == "Sphere1(Clone)")
         {
-            StartCoroutine(Fla());
+            StartCoroutine(HideFlash());
             gameObject.transform.GetChild(6).gameObject.SetActive(true);
             // Same level-to-look mapping; levels outside 1 to 105 leave the look as it was.
             if (Main.level == 1 || Main.level == 6 || Main.level == 11 || Main.level == 16 || Main.level == 21 || Main.level == 26 || Main.level == 31 || Main.level == 36 || Main.level == 41 || Main.level == 46 || Main.level == 51 || Main.level == 56 || Main.level == 61 || Main.level == 66 || Main.level == 71 || Main.level == 76 || Main.level == 81 || Main.level == 86 || Main.level == 91 || Main.level == 96 || Main.level == 101)
@@ -592,7 +592,7 @@ public class Paint : MonoBehaviour
         // Exit for the third ball; identical to the first ball's exit.
         if (col.gameObject.name == "Sphere2(Clone)")
         {
-            StartCoroutine(Fla());
+            StartCoroutine(HideFlash());
             gameObject.transform.GetChild(6).gameObject.SetActive(true);
             // Same level-to-look mapping as on entry.
             if (Main.level == 1 || Main.level == 6 || Main.level == 11 || Main.level == 16 || Main.level == 21 || Main.level == 26 || Main.level == 31 || Main.level == 36 || Main.level == 41 || Main.level == 46 || Main.level == 51 || Main.level == 56 || Main.level == 61 || Main.level == 66 || Main.level == 71 || Main.level == 76 || Main.level == 81 || Main.level == 86 || Main.level == 91 || Main.level == 96 || Main.level == 101)
@@ -655,7 +655,7 @@ public class Paint : MonoBehaviour
         // Exit for the fourth ball; identical to the first ball's exit.
         if (col.gameObject.name == "Sphere3(Clone)")
         {
-            StartCoroutine(Fla());
+            StartCoroutine(HideFlash());
             gameObject.transform.GetChild(6).gameObject.SetActive(true);
             // Same level-to-look mapping as on entry.
             if (Main.level == 1 || Main.level == 6 || Main.level == 11 || Main.level == 16 || Main.level == 21 || Main.level == 26 || Main.level == 31 || Main.level == 36 || Main.level == 41 || Main.level == 46 || Main.level == 51 || Main.level == 56 || Main.level == 61 || Main.level == 66 || Main.level == 71 || Main.level == 76 || Main.level == 81 || Main.level == 86 || Main.level == 91 || Main.level == 96 || Main.level == 101)
@@ -718,7 +718,7 @@ public class Paint : MonoBehaviour
         // Exit for the fifth ball; identical to the first ball's exit.
         if (col.gameObject.name == "Sphere4(Clone)")
         {
-            StartCoroutine(Fla());
+            StartCoroutine(HideFlash());
             gameObject.transform.GetChild(6).gameObject.SetActive(true);
             // Same level-to-look mapping as on entry; child 0 stays off here too.
             if (Main.level == 1 || Main.level == 6 || Main.level == 11 || Main.level == 16 || Main.level == 21 || Main.level == 26 || Main.level == 31 || Main.level == 36 || Main.level == 41 || Main.level == 46 || Main.level == 51 || Main.level == 56 || Main.level == 61 || Main.level == 66 || Main.level == 71 || Main.level == 76 || Main.level == 81 || Main.level == 86 || Main.level == 91 || Main.level == 96 || Main.level == 101)
