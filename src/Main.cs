@@ -62,9 +62,9 @@ public class Main : MonoBehaviour {
 		GameObject groundObj = Resources.Load ("Cube") as GameObject; 
 		GameObject holeObj = Resources.Load ("Cube2") as GameObject; 
 		GameObject Sphere1Obj = Resources.Load ("Sphere1") as GameObject;
-		GameObject Sphere_d_civObj = Resources.Load ("Sphere") as GameObject;
-		GameObject Sphere2_cOj = Resources.Load ("Sphere2") as GameObject;
-		GameObject SpherObj = Resources.Load ("Sphere3") as GameObject;
+		GameObject SphereObj = Resources.Load ("Sphere") as GameObject;
+		GameObject Sphere2Obj = Resources.Load ("Sphere2") as GameObject;
+		GameObject Sphere3Obj = Resources.Load ("Sphere3") as GameObject;
 		GameObject Sphere4Obj = Resources.Load ("Sphere4") as GameObject;
 
 
@@ -92,13 +92,13 @@ public class Main : MonoBehaviour {
 					ball = Instantiate (Sphere1Obj, new Vector3 (k * 0.5f + initX, initY, p * 0.5f + initZ), Quaternion.identity);
 					}
 					if (level == 2 || level == 7 || level == 12 || level == 17 ||  level == 22 || level == 27 || level == 32 || level == 37 || level == 42 || level == 47 || level == 52 || level == 57 || level == 62 || level == 67 || level == 72 || level == 77 || level == 82 || level == 87 || level == 92 || level == 97 || level == 102) {
-					ball = Instantiate (Sphere_d_civObj, new Vector3 (k * 0.5f + initX, initY, p * 0.5f + initZ), Quaternion.identity);
+					ball = Instantiate (SphereObj, new Vector3 (k * 0.5f + initX, initY, p * 0.5f + initZ), Quaternion.identity);
 					}
 					if (level == 3 || level == 8 || level == 13 || level ==  18 || level == 23 || level == 28 || level == 33 || level == 38 || level == 43 || level == 48 || level == 53 || level == 58 || level == 63 || level == 68 || level == 73 || level == 78 || level ==  83 || level == 88 || level == 93 || level ==  98 || level ==  103) {
-					ball = Instantiate (Sphere2_cOj, new Vector3 (k * 0.5f + initX, initY, p * 0.5f + initZ), Quaternion.identity);
+					ball = Instantiate (Sphere2Obj, new Vector3 (k * 0.5f + initX, initY, p * 0.5f + initZ), Quaternion.identity);
 					}
 					if (level == 4 || level == 9 || level == 14 || level == 19 ||  level == 24 || level == 29 || level == 34 || level == 39 || level == 44 || level == 49 || level == 54 || level == 59 || level == 64 || level == 69 || level == 74 || level == 79 || level == 84 || level == 89 || level == 94 || level == 99 || level == 104) {
-					ball = Instantiate (SpherObj, new Vector3 (k * 0.5f + initX, initY, p * 0.5f + initZ), Quaternion.identity);
+					ball = Instantiate (Sphere3Obj, new Vector3 (k * 0.5f + initX, initY, p * 0.5f + initZ), Quaternion.identity);
 					}
 					if (level == 5 || level == 10 || level == 15 || level == 20 || level == 25 || level == 30 || level == 35 || level == 40 || level == 45 || level == 50 || level == 55 || level == 60 || level == 65 || level == 70 || level == 75 || level == 80 || level == 85 || level == 90 || level == 95 || level == 100 || level == 105) {
 					ball = Instantiate (Sphere4Obj, new Vector3 (k * 0.5f + initX, initY, p * 0.5f + initZ), Quaternion.identity);
@@ -166,10 +166,10 @@ public class Main : MonoBehaviour {
 				// The ball stops on the last cell before the stopper.
 				int targetInd = tmpInd - moveSign;
 				if (axis == 1) {
-					StartCoroutine (startMoving (constSide, targetInd,  (int)Mathf.Abs(ballY - targetInd) ));
+					StartCoroutine (startMoving (constSide, targetInd,  Mathf.Abs(ballY - targetInd) ));
 				}
 				if (axis == 2) {
-					StartCoroutine (startMoving (targetInd, constSide,  (int)Mathf.Abs(ballX - targetInd) ));
+					StartCoroutine (startMoving (targetInd, constSide,  Mathf.Abs(ballX - targetInd) ));
 				}
 
 				break;
