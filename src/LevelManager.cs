@@ -69,7 +69,7 @@ public class LevelManager : MonoBehaviour {
         // > 25 guard also ensures cylsPerLevel is non-zero here.
         if (startbar && cylsLeft > 25)
         {
-             progress.size = Mathf.Abs((float)cylsLeft / (float)cylsPerLevel - 1);
+             progress.size = Mathf.Abs((float)cylsLeft / cylsPerLevel - 1);
         }
 
         // A level counts as won once fewer than 25 cylinders remain, so a level built with fewer
@@ -179,10 +179,8 @@ public class LevelManager : MonoBehaviour {
         isTransitioning = 0;
         cylsLeft = 0;
         cylsPerLevel = 0;
-        int NewLev = level + 1;
-        int NewLevv = level + 2;
-        CurrentLevelText.text = (NewLev).ToString();
-        lvlWill.text =( NewLevv).ToString();
+        CurrentLevelText.text = (level + 1).ToString();
+        lvlWill.text = (level + 2).ToString();
         // The tower returns to the same start position each level, undoing any drop from the
         // previous one.
         GameObject.Find("GameObject (6)").gameObject.transform.position =new Vector3(-0.08f, 10.16f, 0.03f);
