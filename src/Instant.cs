@@ -34,7 +34,7 @@ kils=15;
 		  public void startlvl(){
 		  
 		
-		rand=  Mathf.RoundToInt(UnityEngine.Random.Range(1, LevelManager.colors+1));
+		rand=  UnityEngine.Random.Range(1, LevelManager.colors+1);
 			GameObject.Find("Sphere").gameObject.GetComponent<CheckColorSphere>().Colo = rand;
 				GameObject.Find("Sphere").gameObject.GetComponent<CheckColorSphere>().Colo = rand;
 				GameObject.Find("Sphere").gameObject.GetComponent<Animator>().SetTrigger("Start");
@@ -148,7 +148,7 @@ kils=15;
 		yield return new WaitForSeconds (0.02f);
 		if (!mona){
 	// Integer Random.Range excludes its upper bound, so this picks 1 through LevelManager.colors.
-	rand=  Mathf.RoundToInt(UnityEngine.Random.Range(1, LevelManager.colors+1));
+	rand=  UnityEngine.Random.Range(1, LevelManager.colors+1);
 			GameObject.Find("Sphere").gameObject.GetComponent<CheckColorSphere>().Colo = rand;
 				GameObject.Find("Sphere").gameObject.GetComponent<Animator>().SetTrigger("Start");
 			
