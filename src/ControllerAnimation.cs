@@ -380,9 +380,9 @@ public class ControllerAnimation : MonoBehaviour
     void Update()
     {
         print(monaZoom);
-        Levels.text = ("Level " + Main.level).ToString();
+        Levels.text = "Level " + Main.level;
 
-        Levels1.text = ("  Level " + Main.level).ToString();
+        Levels1.text = "  Level " + Main.level;
     }
 
 
@@ -409,50 +409,36 @@ public class ControllerAnimation : MonoBehaviour
         {
 
 
-            Image img = One.GetComponent<Image>();
             // Color32 converts to a Color with alpha 15/255 ≈ 0.059, so a fully opaque element
             // reaches alpha 0 after 17 fixed ticks (255 / 15). Only alpha changes because the r, g
             // and b parts are 0.
-            img.color -= new Color32(0, 0, 0, 15);
+            One.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Image img1 = Two.GetComponent<Image>();
-            img1.color -= new Color32(0, 0, 0, 15);
+            Two.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Image img4 = Three.GetComponent<Image>();
-            img4.color -= new Color32(0, 0, 0, 15);
+            Three.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Image img5 = PaintSplash1.GetComponent<Image>();
-            img5.color -= new Color32(0, 0, 0, 15);
+            PaintSplash1.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Image img6 = PaintSplash2.GetComponent<Image>();
-            img6.color -= new Color32(0, 0, 0, 15);
+            PaintSplash2.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Image img7 = PaintSplash3.GetComponent<Image>();
-            img7.color -= new Color32(0, 0, 0, 15);
+            PaintSplash3.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Image img8 = For.GetComponent<Image>();
-            img8.color -= new Color32(0, 0, 0, 15);
+            For.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Image img9 = PaintSplash5.GetComponent<Image>();
-            img9.color -= new Color32(0, 0, 0, 15);
+            PaintSplash5.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Image img10 = PaintSplash6.GetComponent<Image>();
-            img10.color -= new Color32(0, 0, 0, 15);
+            PaintSplash6.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Image img11 = PaintSplash7.GetComponent<Image>();
-            img11.color -= new Color32(0, 0, 0, 15);
+            PaintSplash7.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Image img12 = PaintSplash4.GetComponent<Image>();
-            img12.color -= new Color32(0, 0, 0, 15);
+            PaintSplash4.GetComponent<Image>().color -= new Color32(0, 0, 0, 15);
 
-            Text img2 = PerfectSplash.GetComponent<Text>();
-            img2.color -= new Color32(0, 0, 0, 15);
+            PerfectSplash.GetComponent<Text>().color -= new Color32(0, 0, 0, 15);
 
-            Text img3 = Complate.GetComponent<Text>();
-            img3.color -= new Color32(0, 0, 0, 15);
+            Complate.GetComponent<Text>().color -= new Color32(0, 0, 0, 15);
 
-            Text img13 = LelSplash.GetComponent<Text>();
-            img13.color -= new Color32(0, 0, 0, 15);
+            LelSplash.GetComponent<Text>().color -= new Color32(0, 0, 0, 15);
         }
         // Win sets monaZoom only after StartGame has incremented Main.level, so this block eases
         // toward the zoom of the level just started, from wherever the previous level left the
